@@ -60,7 +60,7 @@ namespace OpenWorld.Adapter.BdeImpl
                     continue;
                 switch( getMetaData( i, 1 ) )
                 {
-                    case "date": setDateValue( i, (DateTime)field ); break;
+                    case "date": setDateValue( i, ((DateTimeOffset)field).DateTime ); break;
                     case "dateTime": setDateTimeValue( i, (DateTime)field ); break;
                     case "decimal": setDoubleValue( i, (double)field ); break;
                     case "long": setLongValue( i, (Int64)field ); break;

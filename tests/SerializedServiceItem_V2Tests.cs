@@ -46,7 +46,7 @@ public class SerializedServiceItem_V2Tests
         writeData(
             "<SerializedServiceItem_V2><item>A</item><serialNumber>1</serialNumber><installationTime>2024-03-15T09:30:00</installationTime>" +
             "<warrantyEffectivePeriodTo>2027-03-14</warrantyEffectivePeriodTo><salesValue>12.25</salesValue><priority>3</priority><termID>42</termID></SerializedServiceItem_V2>" +
-            "<SerializedServiceItem_V2><item>B</item><serialNumber>2</serialNumber></SerializedServiceItem_V2>" +
+            "<SerializedServiceItem_V2><item>B</item><serialNumber>2</serialNumber><warrantyEffectivePeriodFrom>2024-03-15+02:00</warrantyEffectivePeriodFrom></SerializedServiceItem_V2>" +
             "<SerializedServiceItem_V2><item>C</item><serialNumber>3</serialNumber></SerializedServiceItem_V2>" );
         SerializedServiceItem_V2Manager manager = new SerializedServiceItem_V2Manager();
 
@@ -62,6 +62,7 @@ public class SerializedServiceItem_V2Tests
         SerializedServiceItem_V2 second = items.NextElement();
         Assert.Equal( "B", second.GetItem() );
         Assert.False( second.HasSalesValue() );
+        Assert.Equal( new DateTime( 2024, 3, 15 ), second.GetWarrantyEffectivePeriodFrom() );
         Assert.Equal( "C", items.NextElement().GetItem() );
         Assert.Null( items.NextElement() );
 
