@@ -2602,11 +2602,11 @@ public class SerializedServiceItem_V2 : BusinessDataEntity
         return null;
     }
 
-    protected override String getMetaData( int ItemIndex, int ProperyIndex )
+    protected override String getMetaData( int ItemIndex, int PropertyIndex )
     {
         try
         {
-            return s_metaData[ItemIndex][ProperyIndex];
+            return s_metaData[ItemIndex][PropertyIndex];
         }
         catch( Exception )
         {
